@@ -4,7 +4,6 @@ using System.Windows;
 using System.Windows.Controls;
 
 using Microsoft.Windows.Design.Metadata;
-using Microsoft.Windows.Design.PropertyEditing;
 
 using Infragistics.Controls.Charts;
 using System.ComponentModel;
