@@ -25,9 +25,10 @@ namespace DesignerHostExample
                 AttributeTable table = provider.AttributeTable;
                 foreach( Type type in table.AttributedTypes )
                 {
-                    ToolboxBrowsableAttribute toolbox = table.GetCustomAttributes( type ).OfType<ToolboxBrowsableAttribute>().FirstOrDefault();
+                    Attribute[] typeAttributes = table.GetCustomAttributes( type ).ToArray();
+                    ToolboxBrowsableAttribute toolbox = typeAttributes.OfType<ToolboxBrowsableAttribute>().FirstOrDefault();
                     string toolboxState = toolbox == null ? "none" : toolbox.Behavior?.ToString() ?? ( toolbox.Browsable ? "browsable yes" : "browsable no" );
-                    Console.WriteLine( type.FullName + "  toolbox: " + toolboxState + CategoryText( table.GetCustomAttributes( type ).ToArray() ) );
+                    Console.WriteLine( type.FullName + "  toolbox: " + toolboxState + CategoryText( typeAttributes ) );
                     foreach( PropertyInfo property in type.GetProperties() )
                     {
                         Attribute[] attributes = table.GetCustomAttributes( type, property.Name ).ToArray();
