@@ -32,9 +32,9 @@ namespace Infragistics.Controls.Charts.XamFinancialChartDesign
         /// must match the numeric value of the intended member of that enum, not its position in
         /// this list.
         /// </summary>
-        private static byte _toolBoxBrowsableBehaviur_AddedByDefault = 0;
+        private static byte _toolBoxBrowsableBehavior_AddedByDefault = 0;
         private static byte _toolBoxBrowsableBehavior_CanBeAdded = 1;
-        private static byte _toolBoxBrowsableBehaviur_Disabled = 2;
+        private static byte _toolBoxBrowsableBehavior_Disabled = 2;
 
         /// <summary>
         /// Found by name at runtime rather than referenced directly, so this assembly still loads
@@ -72,11 +72,11 @@ namespace Infragistics.Controls.Charts.XamFinancialChartDesign
                 }
                 else if( hideFromToolbox )
                 {
-                    toolboxBrowsableBehaviour = Enum.ToObject( ToolboxBrowsableBehaviorType, _toolBoxBrowsableBehaviur_Disabled );
+                    toolboxBrowsableBehaviour = Enum.ToObject( ToolboxBrowsableBehaviorType, _toolBoxBrowsableBehavior_Disabled );
                 }
                 else
                 {
-                    toolboxBrowsableBehaviour = Enum.ToObject( ToolboxBrowsableBehaviorType, _toolBoxBrowsableBehaviur_AddedByDefault );
+                    toolboxBrowsableBehaviour = Enum.ToObject( ToolboxBrowsableBehaviorType, _toolBoxBrowsableBehavior_AddedByDefault );
                 }
 
                 // Enum.ToObject does not return null for a non-null enum type, so this guard only
