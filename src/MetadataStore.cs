@@ -140,7 +140,7 @@ namespace Infragistics.Controls.Charts.XamFinancialChartDesign
 
                 // The chart is the only type passed hideFromToolbox = false, so it is the one type
                 // offered in the toolbox by default inside devenv.exe.
-                toolboxBrowsableAttribute = ConstructToolboxBrowsableAttribute( isVS, supportsToolboxBrowsableBehavior, false, false, !string.IsNullOrEmpty( "" ) );
+                toolboxBrowsableAttribute = ConstructToolboxBrowsableAttribute( isVS, supportsToolboxBrowsableBehavior, false, false, false );
                 // Type-level attribute; the property-level calls that follow are keyed by property
                 // name on this same type.
                 builder.AddCustomAttributes( type, toolboxBrowsableAttribute );
@@ -391,7 +391,7 @@ namespace Infragistics.Controls.Charts.XamFinancialChartDesign
                 // couldBeAddedToToolboxManually = false, which inside devenv.exe gives the
                 // Disabled behavior where the enum exists, and ToolboxBrowsableAttribute.No where
                 // it does not.
-                toolboxBrowsableAttribute = ConstructToolboxBrowsableAttribute( isVS, supportsToolboxBrowsableBehavior, true, false, !string.IsNullOrEmpty( "" ) );
+                toolboxBrowsableAttribute = ConstructToolboxBrowsableAttribute( isVS, supportsToolboxBrowsableBehavior, true, false, false );
                 builder.AddCustomAttributes( type, toolboxBrowsableAttribute );
 
 				
@@ -432,7 +432,7 @@ namespace Infragistics.Controls.Charts.XamFinancialChartDesign
 				// get types
 				type = currentAssembly.GetType( "Infragistics.Controls.Charts.VisualData.FinancialChartEnumCollectionPickerVisualData" );
 
-                toolboxBrowsableAttribute = ConstructToolboxBrowsableAttribute( isVS, supportsToolboxBrowsableBehavior, true, false, !string.IsNullOrEmpty( "" ) );
+                toolboxBrowsableAttribute = ConstructToolboxBrowsableAttribute( isVS, supportsToolboxBrowsableBehavior, true, false, false );
                 builder.AddCustomAttributes( type, toolboxBrowsableAttribute );
 
 				
@@ -497,7 +497,7 @@ namespace Infragistics.Controls.Charts.XamFinancialChartDesign
 				// get types
 				type = currentAssembly.GetType( "Infragistics.Controls.Charts.VisualData.FinancialChartRangeSelectorVisualData" );
 
-                toolboxBrowsableAttribute = ConstructToolboxBrowsableAttribute( isVS, supportsToolboxBrowsableBehavior, true, false, !string.IsNullOrEmpty( "" ) );
+                toolboxBrowsableAttribute = ConstructToolboxBrowsableAttribute( isVS, supportsToolboxBrowsableBehavior, true, false, false );
                 builder.AddCustomAttributes( type, toolboxBrowsableAttribute );
 
 				
@@ -602,7 +602,7 @@ namespace Infragistics.Controls.Charts.XamFinancialChartDesign
 				// get types
 				type = currentAssembly.GetType( "Infragistics.Controls.Charts.VisualData.FinancialChartToolbarVisualData" );
 
-                toolboxBrowsableAttribute = ConstructToolboxBrowsableAttribute( isVS, supportsToolboxBrowsableBehavior, true, false, !string.IsNullOrEmpty( "" ) );
+                toolboxBrowsableAttribute = ConstructToolboxBrowsableAttribute( isVS, supportsToolboxBrowsableBehavior, true, false, false );
                 builder.AddCustomAttributes( type, toolboxBrowsableAttribute );
 
 				
@@ -617,7 +617,7 @@ namespace Infragistics.Controls.Charts.XamFinancialChartDesign
 				// get types
 				type = currentAssembly.GetType( "Infragistics.Controls.Charts.VisualData.FinancialChartVisualData" );
 
-                toolboxBrowsableAttribute = ConstructToolboxBrowsableAttribute( isVS, supportsToolboxBrowsableBehavior, true, false, !string.IsNullOrEmpty( "" ) );
+                toolboxBrowsableAttribute = ConstructToolboxBrowsableAttribute( isVS, supportsToolboxBrowsableBehavior, true, false, false );
                 builder.AddCustomAttributes( type, toolboxBrowsableAttribute );
 
 				
@@ -714,19 +714,19 @@ namespace Infragistics.Controls.Charts.XamFinancialChartDesign
 
                 // Collection, handler and args types get only the toolbox attribute when no
                 // property of theirs needs a description.
-                toolboxBrowsableAttribute = ConstructToolboxBrowsableAttribute( isVS, supportsToolboxBrowsableBehavior, true, false, !string.IsNullOrEmpty( "" ) );
+                toolboxBrowsableAttribute = ConstructToolboxBrowsableAttribute( isVS, supportsToolboxBrowsableBehavior, true, false, false );
                 builder.AddCustomAttributes( type, toolboxBrowsableAttribute );
 
 				// get types
 				type = currentAssembly.GetType( "Infragistics.Controls.Charts.FinancialChartCustomIndicatorHandler" );
 
-                toolboxBrowsableAttribute = ConstructToolboxBrowsableAttribute( isVS, supportsToolboxBrowsableBehavior, true, false, !string.IsNullOrEmpty( "" ) );
+                toolboxBrowsableAttribute = ConstructToolboxBrowsableAttribute( isVS, supportsToolboxBrowsableBehavior, true, false, false );
                 builder.AddCustomAttributes( type, toolboxBrowsableAttribute );
 
 				// get types
 				type = currentAssembly.GetType( "Infragistics.Controls.Charts.FinancialChartCustomIndicatorArgs" );
 
-                toolboxBrowsableAttribute = ConstructToolboxBrowsableAttribute( isVS, supportsToolboxBrowsableBehavior, true, false, !string.IsNullOrEmpty( "" ) );
+                toolboxBrowsableAttribute = ConstructToolboxBrowsableAttribute( isVS, supportsToolboxBrowsableBehavior, true, false, false );
                 builder.AddCustomAttributes( type, toolboxBrowsableAttribute );
 
 				
@@ -745,25 +745,25 @@ namespace Infragistics.Controls.Charts.XamFinancialChartDesign
 				// get types
 				type = currentAssembly.GetType( "Infragistics.Controls.Charts.FinancialChartRangeSelectorOptionCollection" );
 
-                toolboxBrowsableAttribute = ConstructToolboxBrowsableAttribute( isVS, supportsToolboxBrowsableBehavior, true, false, !string.IsNullOrEmpty( "" ) );
+                toolboxBrowsableAttribute = ConstructToolboxBrowsableAttribute( isVS, supportsToolboxBrowsableBehavior, true, false, false );
                 builder.AddCustomAttributes( type, toolboxBrowsableAttribute );
 
 				// get types
 				type = currentAssembly.GetType( "Infragistics.Controls.Charts.FinancialOverlayTypeCollection" );
 
-                toolboxBrowsableAttribute = ConstructToolboxBrowsableAttribute( isVS, supportsToolboxBrowsableBehavior, true, false, !string.IsNullOrEmpty( "" ) );
+                toolboxBrowsableAttribute = ConstructToolboxBrowsableAttribute( isVS, supportsToolboxBrowsableBehavior, true, false, false );
                 builder.AddCustomAttributes( type, toolboxBrowsableAttribute );
 
 				// get types
 				type = currentAssembly.GetType( "Infragistics.Controls.Charts.FinancialIndicatorTypeCollection" );
 
-                toolboxBrowsableAttribute = ConstructToolboxBrowsableAttribute( isVS, supportsToolboxBrowsableBehavior, true, false, !string.IsNullOrEmpty( "" ) );
+                toolboxBrowsableAttribute = ConstructToolboxBrowsableAttribute( isVS, supportsToolboxBrowsableBehavior, true, false, false );
                 builder.AddCustomAttributes( type, toolboxBrowsableAttribute );
 
 				// get types
 				type = currentAssembly.GetType( "Infragistics.Controls.Charts.FinancialChartToolbar" );
 
-                toolboxBrowsableAttribute = ConstructToolboxBrowsableAttribute( isVS, supportsToolboxBrowsableBehavior, true, false, !string.IsNullOrEmpty( "" ) );
+                toolboxBrowsableAttribute = ConstructToolboxBrowsableAttribute( isVS, supportsToolboxBrowsableBehavior, true, false, false );
                 builder.AddCustomAttributes( type, toolboxBrowsableAttribute );
 
 				
@@ -821,7 +821,7 @@ namespace Infragistics.Controls.Charts.XamFinancialChartDesign
 				// get types
 				type = currentAssembly.GetType( "Infragistics.Controls.Charts.FinancialChartRangeSelector" );
 
-                toolboxBrowsableAttribute = ConstructToolboxBrowsableAttribute( isVS, supportsToolboxBrowsableBehavior, true, false, !string.IsNullOrEmpty( "" ) );
+                toolboxBrowsableAttribute = ConstructToolboxBrowsableAttribute( isVS, supportsToolboxBrowsableBehavior, true, false, false );
                 builder.AddCustomAttributes( type, toolboxBrowsableAttribute );
 
 				
@@ -848,13 +848,13 @@ namespace Infragistics.Controls.Charts.XamFinancialChartDesign
 				// get types
 				type = currentAssembly.GetType( "Infragistics.Controls.Charts.CustomIndicatorNameCollection" );
 
-                toolboxBrowsableAttribute = ConstructToolboxBrowsableAttribute( isVS, supportsToolboxBrowsableBehavior, true, false, !string.IsNullOrEmpty( "" ) );
+                toolboxBrowsableAttribute = ConstructToolboxBrowsableAttribute( isVS, supportsToolboxBrowsableBehavior, true, false, false );
                 builder.AddCustomAttributes( type, toolboxBrowsableAttribute );
 
 				// get types
 				type = currentAssembly.GetType( "Infragistics.Controls.Charts.FinancialChartIndicatorMenuItem" );
 
-                toolboxBrowsableAttribute = ConstructToolboxBrowsableAttribute( isVS, supportsToolboxBrowsableBehavior, true, false, !string.IsNullOrEmpty( "" ) );
+                toolboxBrowsableAttribute = ConstructToolboxBrowsableAttribute( isVS, supportsToolboxBrowsableBehavior, true, false, false );
                 builder.AddCustomAttributes( type, toolboxBrowsableAttribute );
 
 				
@@ -881,19 +881,19 @@ namespace Infragistics.Controls.Charts.XamFinancialChartDesign
 				// get types
 				type = currentAssembly.GetType( "Infragistics.Controls.Charts.FinancialChartIndicatorMenuItems" );
 
-                toolboxBrowsableAttribute = ConstructToolboxBrowsableAttribute( isVS, supportsToolboxBrowsableBehavior, true, false, !string.IsNullOrEmpty( "" ) );
+                toolboxBrowsableAttribute = ConstructToolboxBrowsableAttribute( isVS, supportsToolboxBrowsableBehavior, true, false, false );
                 builder.AddCustomAttributes( type, toolboxBrowsableAttribute );
 
 				// get types
 				type = currentAssembly.GetType( "Infragistics.Controls.Charts.FinancialChartTypeMenuItemCommand" );
 
-                toolboxBrowsableAttribute = ConstructToolboxBrowsableAttribute( isVS, supportsToolboxBrowsableBehavior, true, false, !string.IsNullOrEmpty( "" ) );
+                toolboxBrowsableAttribute = ConstructToolboxBrowsableAttribute( isVS, supportsToolboxBrowsableBehavior, true, false, false );
                 builder.AddCustomAttributes( type, toolboxBrowsableAttribute );
 
 				// get types
 				type = currentAssembly.GetType( "Infragistics.Controls.Charts.FinancialChartIndicatorMenuItemCommand" );
 
-                toolboxBrowsableAttribute = ConstructToolboxBrowsableAttribute( isVS, supportsToolboxBrowsableBehavior, true, false, !string.IsNullOrEmpty( "" ) );
+                toolboxBrowsableAttribute = ConstructToolboxBrowsableAttribute( isVS, supportsToolboxBrowsableBehavior, true, false, false );
                 builder.AddCustomAttributes( type, toolboxBrowsableAttribute );
 
 				
